@@ -51,7 +51,6 @@ public interface IActivationService {
     
     /// <remarks/>
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IActivationService/Deactivate", ReplyAction="http://tempuri.org/IActivationService/DeactivateResponse")]
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool Deactivate(string sn, string hardwareId, string activationCode);
     
     /// <remarks/>
@@ -60,7 +59,6 @@ public interface IActivationService {
     
     /// <remarks/>
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IActivationService/Register", ReplyAction="http://tempuri.org/IActivationService/RegisterResponse")]
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool Register(string sn, string name, string email, string phoneNum);
 }
 
@@ -99,7 +97,6 @@ public class ActivationServiceClient : System.ServiceModel.ClientBase<IActivatio
     }
     
     /// <remarks/>
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool Deactivate(string sn, string hardwareId, string activationCode) {
         return base.Channel.Deactivate(sn, hardwareId, activationCode);
     }
@@ -110,7 +107,6 @@ public class ActivationServiceClient : System.ServiceModel.ClientBase<IActivatio
     }
     
     /// <remarks/>
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool Register(string sn, string name, string email, string phoneNum) {
         return base.Channel.Register(sn, name, email, phoneNum);
     }
